@@ -10,7 +10,33 @@ namespace clsMaster
 	{
 		public DbConnection mcnnMate;
 		public clsCommDB.mclsCommDB mobjcommDB;
-		public mclsMaster(string strTable) { }
-		public string fnc名称_get(long lngCD) { throw new NotImplementedException(); }
+		private string mstrTable;
+
+		public mclsMaster(string strTable)
+		{
+			mstrTable = strTable;
+		}
+
+		/// <summary>The name (NM) of code lngCD in this master; "" when not found or the table is missing.</summary>
+		public string fnc名称_get(long lngCD)
+		{
+			try
+			{
+				using (DbCommand cmd = mcnnMate.CreateCommand())
+				{
+					cmd.CommandText = "SELECT NM FROM " + mstrTable + " WHERE CD = @CD";
+					DbParameter prm = cmd.CreateParameter();
+					prm.ParameterName = "@CD";
+					prm.Value = lngCD;
+					cmd.Parameters.Add(prm);
+					object objNM = cmd.ExecuteScalar();
+					return objNM == null || objNM is DBNull ? "" : Convert.ToString(objNM);
+				}
+			}
+			catch (Exception)
+			{
+				return "";
+			}
+		}
 	}
 }

@@ -17,7 +17,41 @@ namespace clsSystm
 		public DbConnection mcnnMate;
 		public clsCommDB.mclsCommDB mobjcommDB;
 		public SYSTM[] mudtSYSTM = new SYSTM[1];
-		public void subシステム_Clear_All() { throw new NotImplementedException(); }
-		public bool fncシステム_get() { throw new NotImplementedException(); }
+		public void subシステム_Clear_All()
+		{
+			mudtSYSTM = new SYSTM[1];
+			mudtSYSTM[0].mstrKAISYA_NM = "";
+		}
+
+		/// <summary>Reads the SYSTM row of mudtSYSTM[0].mintKAISYA; false when missing.</summary>
+		public bool fncシステム_get()
+		{
+			try
+			{
+				using (DbCommand cmd = mcnnMate.CreateCommand())
+				{
+					cmd.CommandText = "SELECT KAISYA_NM, HAJIME, SIME FROM SYSTM WHERE KAISYA = @KAISYA";
+					DbParameter prm = cmd.CreateParameter();
+					prm.ParameterName = "@KAISYA";
+					prm.Value = mudtSYSTM[0].mintKAISYA;
+					cmd.Parameters.Add(prm);
+					using (DbDataReader rdr = cmd.ExecuteReader())
+					{
+						if (!rdr.Read())
+						{
+							return false;
+						}
+						mudtSYSTM[0].mstrKAISYA_NM = Convert.ToString(rdr["KAISYA_NM"]);
+						mudtSYSTM[0].mintHAJIME = Convert.ToInt32(rdr["HAJIME"]);
+						mudtSYSTM[0].mintSIME = Convert.ToInt32(rdr["SIME"]);
+						return true;
+					}
+				}
+			}
+			catch (Exception)
+			{
+				return false;
+			}
+		}
 	}
 }
