@@ -332,6 +332,11 @@ namespace H7615DK
 		/// </summary>
 		private void FrmH7615DK_Shown(System.Object eventSender, System.EventArgs eventArgs)
 		{
+			// Mono raises Shown even when Load has closed the form (unreadable layout file).
+			if (this.IsDisposed)
+			{
+				return;
+			}
 			int intI;
 			Frmプリント範囲.mFrmプリント範囲 wFrm = ModH7615DK_Main.gFrmプリント範囲;
 			
@@ -469,6 +474,8 @@ namespace H7615DK
 			subCommand_処理();
 			
 			wFrm.ShowDialog();
+			// Mono ignores Close on a disabled form, so the hidden form is enabled before it closes.
+			this.Enabled = true;
 			this.Close();
 			
 			
@@ -533,6 +540,7 @@ namespace H7615DK
 					}
 					wCls = null;
 					SR_File.Close();
+					this.Enabled = true;
 					Close();
 					ProjectData.ClearProjectError();
 				}
@@ -1657,6 +1665,7 @@ namespace H7615DK
 					this.Close();
 					break;
 				case 3:  // 中止
+					wFrmプリント.txt日付From.Focus();
 					wFrmプリント.txt日付From.SelectAll();
 					break;
 				// Preview, print and PDF open the report form only when the run produced rows.

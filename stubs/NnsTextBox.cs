@@ -5,6 +5,18 @@ namespace NnsTextBox
 	{
 		public decimal NnsMinValue;
 		public decimal NnsMaxValue;
-		public int NnsMaxByte;
+
+		private int mintNnsMaxByte;
+
+		/// <summary>Input length limit (taken as MaxLength; 0 = no limit).</summary>
+		public int NnsMaxByte
+		{
+			get { return mintNnsMaxByte; }
+			set
+			{
+				mintNnsMaxByte = value;
+				MaxLength = value > 0 ? value : 32767;
+			}
+		}
 	}
 }

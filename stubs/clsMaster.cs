@@ -25,10 +25,7 @@ namespace clsMaster
 				using (DbCommand cmd = mcnnMate.CreateCommand())
 				{
 					cmd.CommandText = "SELECT NM FROM " + mstrTable + " WHERE CD = @CD";
-					DbParameter prm = cmd.CreateParameter();
-					prm.ParameterName = "@CD";
-					prm.Value = lngCD;
-					cmd.Parameters.Add(prm);
+					clsCommDB.mclsCommDB.sub_Param(cmd, "@CD", lngCD);
 					object objNM = cmd.ExecuteScalar();
 					return objNM == null || objNM is DBNull ? "" : Convert.ToString(objNM);
 				}

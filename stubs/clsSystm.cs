@@ -31,10 +31,7 @@ namespace clsSystm
 				using (DbCommand cmd = mcnnMate.CreateCommand())
 				{
 					cmd.CommandText = "SELECT KAISYA_NM, HAJIME, SIME FROM SYSTM WHERE KAISYA = @KAISYA";
-					DbParameter prm = cmd.CreateParameter();
-					prm.ParameterName = "@KAISYA";
-					prm.Value = mudtSYSTM[0].mintKAISYA;
-					cmd.Parameters.Add(prm);
+					clsCommDB.mclsCommDB.sub_Param(cmd, "@KAISYA", mudtSYSTM[0].mintKAISYA);
 					using (DbDataReader rdr = cmd.ExecuteReader())
 					{
 						if (!rdr.Read())

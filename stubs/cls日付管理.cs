@@ -13,6 +13,7 @@ namespace cls日付管理
 		public int mint週開始;
 		public int mintStart年月度;
 		public int mintStart年日付;
+
 		/// <summary>True when mintStartDate and mintEndDate are real dates and start ≤ end.</summary>
 		public bool Fnc日付範囲取得()
 		{

@@ -20,7 +20,7 @@ namespace H7615DK.Tests
 		public static string Folder => Path.GetDirectoryName(Application.ExecutablePath);
 
 		/// <summary>Copies the program folder; the child runs there. prepare may change files first.</summary>
-		public static string Run(Action body, Action<string> prepare = null, bool expectPass = true)
+		public static string Run(Action body, Action<string> prepare = null, bool expectPass = true, string expectOutput = null)
 		{
 			string bin = AppDomain.CurrentDomain.BaseDirectory;
 			string dir = Path.Combine(Path.GetTempPath(), "h7615dk_" + Guid.NewGuid().ToString("N"));
@@ -42,6 +42,7 @@ namespace H7615DK.Tests
 				if (!p.WaitForExit(180000)) { p.Kill(); Assert.Fail("timed out\n" + output); }
 				bool passed = output.Contains("CHILD PASSED");
 				Assert.True(passed == expectPass, output + err.Result);
+				if (expectOutput != null) Assert.Contains(expectOutput, output);
 			}
 			return dir;
 		}
@@ -91,6 +92,8 @@ namespace H7615DK.Tests
 					if (f.GetType().Name == "MessageBoxForm" && f.Visible)
 					{
 						Messages.Add(MessageText(f));
+						Console.WriteLine("MSG: " + MessageText(f));
+						Console.Out.Flush();
 						f.Close();
 					}
 					else
@@ -123,6 +126,18 @@ namespace H7615DK.Tests
 		}
 
 		public static string MessageLine => Dialog.CntFP.mcntFPstrMsg;
+
+		/// <summary>Leaves a box of the range dialog after typing text into it (runs its input check).</summary>
+		public static void Type(TextBox box, string text)
+		{
+			box.Text = text;
+			typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+		}
+
+		public static T Private<T>(object obj, string name)
+		{
+			return (T)obj.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(obj);
+		}
 
 		static string MessageText(Form f)
 		{
