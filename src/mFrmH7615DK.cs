@@ -2919,7 +2919,7 @@ namespace H7615DK
 									case 14:
 									case 17:
 										intRet = 17;
-                                        strName = "１１,１７";
+                                        strName = "１４,１７";
                                         break;
 									case 18:
 										intRet = 18;
@@ -3489,7 +3489,8 @@ namespace H7615DK
         {
             Frm集計明細.mFrm集計明細 wFrm = ModH7615DK_Main.gFrm集計明細;
 
-            if (ModH7615DK_Main.gudt項目Data[1].mintFlag == 10 || ModH7615DK_Main.gudt項目Data[1].mintFlag == 11)
+            // 全店計 needs every store's figures; the store selection is then applied in the merge.
+            if ((ModH7615DK_Main.gudt項目Data[1].mintFlag == 10 || ModH7615DK_Main.gudt項目Data[1].mintFlag == 11) && !ModH7615DK_Main.gblnAllTenpo)
             {
                 sub店舗_範囲_To_集計();
             }

@@ -84,8 +84,10 @@ namespace H7615DK.Tests
 			var queue = new Queue<Action>(steps);
 			Exception error = null;
 			bool busy = false;
-			var timer = new System.Windows.Forms.Timer { Interval = 30 };
-			timer.Tick += (s, e) =>
+			// Modal windows are answered from their own timer: Mono does not tick a timer again while
+			// its handler (a step that opened the modal window) is still running.
+			var closer = new System.Windows.Forms.Timer { Interval = 30 };
+			closer.Tick += (s, e) =>
 			{
 				foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
 				{
@@ -102,6 +104,11 @@ namespace H7615DK.Tests
 							if (f.Visible && h(f)) break;
 					}
 				}
+			};
+			closer.Start();
+			var timer = new System.Windows.Forms.Timer { Interval = 30 };
+			timer.Tick += (s, e) =>
+			{
 				if (busy || Dialog == null || !Dialog.Visible) return;
 				busy = true;
 				try
@@ -115,6 +122,7 @@ namespace H7615DK.Tests
 			timer.Start();
 			Application.Run(new mFrmH7615DK());
 			timer.Stop();
+			closer.Stop();
 			if (error != null) throw new Exception("step failed", error);
 		}
 
