@@ -183,10 +183,7 @@ namespace clsCommDB
 			{
 				strDir = Path.Combine(mstrPATH, strDir);
 			}
-			if (!Directory.Exists(strDir))
-			{
-				strDir = mstrPATH;
-			}
+			Directory.CreateDirectory(strDir);
 
 			mstrCSV_Write_File_Name = "";
 			using (FrmCSV_Write wFrm = new FrmCSV_Write())

@@ -42,7 +42,8 @@ namespace H7615DK.Tests
 				Assert.Equal("TEST-PRN", Gui.Dialog.CntHP.mcntHP_NAME[11]);
 				Assert.Equal("TEST-PRN", ModH7615DK_Main.gstrPrinterNm);
 				Assert.Contains(All(Gui.Dialog), c => c is Label && c.Visible && c.Text.StartsWith("対象期間"));
-			});
+				Gui.Key(6);
+			}, () => Assert.True(File.Exists(Path.Combine(Harness.Folder, "spool", "TEST-PRN.txt"))));
 		}
 
 		[Fact]
