@@ -313,6 +313,11 @@ namespace H7615DK
 			this.mstrCommand = Interaction.Command();
 			
 			subXml_画面定義_Read();
+			// Mono closes the form at once when the layout file is unreadable; nothing is left to set up.
+			if (this.IsDisposed)
+			{
+				return;
+			}
 			
 			// The fiscal start and closing day come from the system row for the configured
 			// company. Date handling in the range dialog uses them.

@@ -384,8 +384,11 @@ namespace Frm集計明細
 							}
 							gudtOutTable_1.Rows.Add(row);
 							intCnt++;
-							pbr集計.Value = Math.Min(intCnt, pbr集計.Maximum);
-							Application.DoEvents();
+							if (intCnt % 20 == 0)
+							{
+								pbr集計.Value = Math.Min(intCnt, pbr集計.Maximum);
+								Application.DoEvents();
+							}
 						}
 					}
 				}

@@ -87,6 +87,33 @@ namespace H7615DK.Tests
 		}
 
 		[Fact]
+		public void AClosingDayMovesTheLaterDaysIntoTheNextMonth()
+		{
+			Harness.Run(ClosingDay_Child, dir => Db.Execute(dir, "UPDATE SYSTM SET SIME = 20"));
+		}
+
+		static void ClosingDay_Child()
+		{
+			ClosePreviews();
+			Gui.RunProgram(() =>
+			{
+				// The fiscal year (期首 March) starts the day after February's closing day.
+				DateTime today = DateTime.Today;
+				int year = today >= new DateTime(today.Year, 2, 21) ? today.Year : today.Year - 1;
+				Assert.Equal(year + "/02/21", Gui.Dialog.txt日付From.Text);
+				Gui.Dialog.txt日付From.Text = "2026/04/15";
+				Gui.Dialog.txt日付To.Text = "2026/06/25";
+				Gui.Key(5);
+			}, () =>
+			{
+				Assert.Equal(new[] { "2026/04", "2026/05", "2026/06", "2026/07" }, ModH7615DK_Main.gstrMonth.Skip(1).Take(4));
+				Assert.Equal(4, ModH7615DK_Main.gintDate_Last);
+				decimal may = Db.Sum("SELECT SUM(URKEI) FROM DAYDATA WHERE ITEM = 51 AND TENPO = 1 AND YMD BETWEEN 20260421 AND 20260520");
+				Assert.Equal(may, Row(ModH7615DK_Main.gdtbTotal, 1, 0)["URKEI_02"]);
+			});
+		}
+
+		[Fact]
 		public void DepartmentGroupingFollowsThePrintUnit()
 		{
 			Harness.Run(Departments_Child);
