@@ -113,10 +113,12 @@ namespace H7615DK.Tests
 		[Fact]
 		public void OperatorChangeIsKeptAndF1WritesItBackToTheSettings()
 		{
-			string dir = Harness.Run(OperatorChange_Child);
-			Assert.Equal("00002", Settings.Get(dir, "Xml担当者"));
-			Assert.Equal("9", Settings.Get(dir, "Xml担当Level"));
-			Assert.Equal("CSV", Settings.Get(dir, "XmlCSV_WRITE_PATHLast"));
+			Harness.Run(OperatorChange_Child, after: dir =>
+			{
+				Assert.Equal("00002", Settings.Get(dir, "Xml担当者"));
+				Assert.Equal("9", Settings.Get(dir, "Xml担当Level"));
+				Assert.Equal("CSV", Settings.Get(dir, "XmlCSV_WRITE_PATHLast"));
+			});
 		}
 
 		static void OperatorChange_Child()

@@ -19,8 +19,9 @@ namespace H7615DK.Tests
 	{
 		public static string Folder => Path.GetDirectoryName(Application.ExecutablePath);
 
-		/// <summary>Copies the program folder; the child runs there. prepare may change files first.</summary>
-		public static string Run(Action body, Action<string> prepare = null, bool expectPass = true, string expectOutput = null)
+		/// <summary>Copies the program folder; the child runs there. prepare may change files first, after
+		/// checks them afterwards; the copy is then deleted.</summary>
+		public static void Run(Action body, Action<string> prepare = null, bool expectPass = true, string expectOutput = null, Action<string> after = null)
 		{
 			string bin = AppDomain.CurrentDomain.BaseDirectory;
 			string dir = Path.Combine(Path.GetTempPath(), "h7615dk_" + Guid.NewGuid().ToString("N"));
@@ -43,8 +44,9 @@ namespace H7615DK.Tests
 				bool passed = output.Contains("CHILD PASSED");
 				Assert.True(passed == expectPass, output + err.Result);
 				if (expectOutput != null) Assert.Contains(expectOutput, output);
+				after?.Invoke(dir);
 			}
-			return dir;
+			Directory.Delete(dir, true);
 		}
 
 		/// <summary>The child's entry: runs the named body on an STA thread.</summary>

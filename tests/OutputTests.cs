@@ -97,8 +97,8 @@ namespace H7615DK.Tests
 		[Fact]
 		public void F8WritesTheCsvAndF1KeepsItsFolder()
 		{
-			string dir = Harness.Run(F8_Child, dir => Directory.CreateDirectory(Path.Combine(dir, "OUT")));
-			Assert.Equal(Path.Combine(dir, "OUT"), Settings.Get(dir, "XmlCSV_WRITE_PATHLast"));
+			Harness.Run(F8_Child, dir => Directory.CreateDirectory(Path.Combine(dir, "OUT")),
+				after: dir => Assert.Equal(Path.Combine(dir, "OUT"), Settings.Get(dir, "XmlCSV_WRITE_PATHLast")));
 		}
 
 		static void F8_Child()

@@ -114,6 +114,36 @@ namespace H7615DK.Tests
 		}
 
 		[Fact]
+		public void ListPriceAndPurchasesChangeTheRows()
+		{
+			Harness.Run(ListPricePurchases_Child);
+		}
+
+		static void ListPricePurchases_Child()
+		{
+			ClosePreviews();
+			Gui.RunProgram(() =>
+			{
+				Gui.Dialog.txt日付From.Text = "2026/04/01";
+				Gui.Dialog.txt日付To.Text = "2026/06/30";
+				Gui.Dialog.rbn2_2.Checked = true;
+				Gui.Dialog.rbn3_3.Checked = true;
+				Gui.Key(5);
+			}, () =>
+			{
+				DataRow total = Row(ModH7615DK_Main.gdtbTotal, 1, 0);
+				decimal ukei = Db.Sum("SELECT SUM(UKEI) FROM DAYDATA WHERE ITEM = 51 AND TENPO = 1 AND YMD BETWEEN 20260401 AND 20260630");
+				decimal siire = Db.Sum("SELECT SUM(UKEI) FROM DAYDATA WHERE ITEM = 53 AND TENPO = 1 AND YMD BETWEEN 20260401 AND 20260630");
+				Assert.Equal(siire, total["SUKEI_13"]);
+				Assert.Equal(0m, total["ZKEI_01"]);
+				string page = Pages[0];
+				Assert.Contains("( 部門別 元上代 仕入上代 )", page);
+				Assert.Contains(Math.Truncate(ukei / 1000).ToString("#,##0"), page);
+				Assert.Contains(Math.Truncate(siire / 1000).ToString("#,##0"), page);
+			});
+		}
+
+		[Fact]
 		public void DepartmentGroupingFollowsThePrintUnit()
 		{
 			Harness.Run(Departments_Child);

@@ -12,10 +12,12 @@ namespace H7615DK.Tests
 		[Fact]
 		public void SavedRecordsApplyAtTheNextStart()
 		{
-			string dir = Harness.Run(SaveRecords_Child);
-			string layout = File.ReadAllText(Path.Combine(dir, "INI", "H7615DK_総合月別推移.xml"), System.Text.Encoding.GetEncoding("Shift_JIS"));
-			Assert.Contains("<Xmlプリンター>TEST-PRN</Xmlプリンター>", layout);
-			Harness.Run(NextStart_Child, next => File.Copy(Path.Combine(dir, "INI", "H7615DK_総合月別推移.xml"), Path.Combine(next, "INI", "H7615DK_総合月別推移.xml")));
+			Harness.Run(SaveRecords_Child, after: dir =>
+			{
+				string layout = File.ReadAllText(Path.Combine(dir, "INI", "H7615DK_総合月別推移.xml"), System.Text.Encoding.GetEncoding("Shift_JIS"));
+				Assert.Contains("<Xmlプリンター>TEST-PRN</Xmlプリンター>", layout);
+				Harness.Run(NextStart_Child, next => File.Copy(Path.Combine(dir, "INI", "H7615DK_総合月別推移.xml"), Path.Combine(next, "INI", "H7615DK_総合月別推移.xml")));
+			});
 		}
 
 		static void SaveRecords_Child()

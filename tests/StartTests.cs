@@ -12,8 +12,8 @@ namespace H7615DK.Tests
 		[Fact]
 		public void StartOpensTheRangeDialogWithItsDefaults()
 		{
-			string dir = Harness.Run(StartOpensTheRangeDialogWithItsDefaults_Child);
-			Assert.True(File.Exists(Path.Combine(dir, "INI", "H7615DK_総合月別推移.xml")));
+			Harness.Run(StartOpensTheRangeDialogWithItsDefaults_Child,
+				after: dir => Assert.True(File.Exists(Path.Combine(dir, "INI", "H7615DK_総合月別推移.xml"))));
 		}
 
 		static void StartOpensTheRangeDialogWithItsDefaults_Child()
