@@ -8,6 +8,9 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
+// Each test starts a program process of its own; they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace H7615DK.Tests
 {
 	/// <summary>
