@@ -3190,6 +3190,7 @@ namespace H7615DK
 			
 			ModH7615DK_Main.gdtbMain.Clear();
 			ModH7615DK_Main.gdtbTotal.Clear();
+			mdecRec_Cnt = 0;
 			
 			ModH7615DK_Main.gintDateS = Conversions.ToInteger(Strings.Replace(((TextBox) wFrm.txt日付From).Text, "/", "", 1, - 1, Microsoft.VisualBasic.CompareMethod.Binary));
 			ModH7615DK_Main.gintDateE = Conversions.ToInteger(Strings.Replace(((TextBox) wFrm.txt日付To).Text, "/", "", 1, - 1, Microsoft.VisualBasic.CompareMethod.Binary));

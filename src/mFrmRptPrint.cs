@@ -98,7 +98,7 @@ namespace H7615DK
 		{
 			if (ModH7615DK_Main.gintPrintType != 1)
 			{
-				this.Close();
+				this.DialogResult = DialogResult.OK;
 			}
 			else
 			{
