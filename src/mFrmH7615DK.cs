@@ -1661,6 +1661,7 @@ namespace H7615DK
 					
 					wFrm = new FrmH7615DK_設定();
 					wFrm.ShowDialog();
+					wFrm.Dispose();
 					wFrm = null;
 					wFrmプリント.CntFP.cntsubFP_Disp(1);
 					break;
@@ -1687,6 +1688,7 @@ namespace H7615DK
 							
 							ModH7615DK_Main.gintPrintType = 1;
 							wfrm.ShowDialog();
+							wfrm.Dispose();
 							
 							wfrm = null;
 						}
@@ -1701,6 +1703,7 @@ namespace H7615DK
 						{
 							ModH7615DK_Main.gintPrintType = 2;
 							wfrm.ShowDialog();
+							wfrm.Dispose();
 							
 							wfrm = null;
 						}
@@ -1735,6 +1738,7 @@ namespace H7615DK
 							{
 								ModH7615DK_Main.gintPrintType = 3;
 								wfrm.ShowDialog();
+								wfrm.Dispose();
 								
 								wfrm = null;
 							}

@@ -246,13 +246,13 @@ namespace H7615DK.Tests
 			var dlg = Gui.Dialog;
 			Gui.RunProgram(
 				() => Gui.Key(5),
-				() => { Gui.Dialog.txt日付From.Text = "2025/01/01"; Gui.Key(5); },
+				() => { cancel = true; Gui.Key(5); },
+				() => { cancel = false; Gui.Dialog.txt日付From.Text = "2025/01/01"; Gui.Key(5); },
 				() => Assert.Equal(new[] { "最大範囲は１２ヶ月以内です" }, Gui.Messages),
 				() => { Gui.Dialog.txt日付From.Text = "2000/01/01"; Gui.Dialog.txt日付To.Text = "2000/01/31"; Gui.Key(5); },
 				() => Assert.Equal("該当データがありません。", Gui.Messages.Last()),
 				() => { Gui.Dialog.txt日付From.Text = "2026/03/01"; Gui.Dialog.txt日付To.Text = "2026/03/31"; Gui.Dialog.chk1_1.Checked = false; Gui.Key(5); },
 				() => Assert.Equal("入力エラーがあります。確認してください。", Gui.MessageLine),
-				() => { Gui.Dialog.chk1_1.Checked = true; cancel = true; Gui.Key(5); },
 				() => Assert.Equal(1, Previews));
 		}
 
