@@ -254,7 +254,7 @@ namespace H7615DK
 		}
 
 		/// <summary>
-		/// This is the store group header. Its setter keeps GrHTenpo_Format attached to whatever
+		/// This is the store group header. Its setter keeps GrpHTenpo_Format attached to whatever
 		/// section currently backs this property.
 		/// </summary>
 		private GrapeCity.ActiveReports.SectionReportModel.GroupHeader GrpHTenpo
@@ -273,7 +273,7 @@ namespace H7615DK
 				// The handler is taken as one delegate so the same value is removed from the old
 				// section and added to the new one. Removing a delegate that is not attached is a
 				// no-op, so this is harmless on first assignment.
-				System.EventHandler eventHandler = this.GrHTenpo_Format;
+				System.EventHandler eventHandler = this.GrpHTenpo_Format;
 				// The old section is detached before the field is replaced. Without this, a
 				// replaced header would keep raising Format into this report, and the handler
 				// would run twice per group.

@@ -174,7 +174,7 @@ namespace H7615DK
             i = i + 1;
         }
 
-        private void GrHTenpo_Format(object sender, EventArgs e)
+        private void GrpHTenpo_Format(object sender, EventArgs e)
         {
 			System.Data.DataRow rowFind = default(System.Data.DataRow);
 			

@@ -1186,13 +1186,13 @@ namespace H7615DK
 			bool functionReturnValue = false;
 			functionReturnValue = true;
 			DataTable dtbWork;
-			int intI, intD, intTENPO_O, intRank;
+			int intI, intRank, intTENPO, intTENPO_O;
 			
 			object[] Objkey = new object[2];
 			
+			intTENPO = 0;
 			intTENPO_O = 0;
-			intRank = 0;
-			intD = 99999;
+			intRank = 99999;
 			
 			DataRow RowM;
 
@@ -1224,19 +1224,19 @@ namespace H7615DK
             int indexa;        
             int loopToa;
             loopToa = dtbWork.Rows.Count - 1;
-            // The rank count restarts at 1 whenever the store changes. Because intRank starts at
+            // The rank count restarts at 1 whenever the store changes. Because intTENPO_O starts at
             // 0, the first store also restarts from 1.
             for (indexa = 0; indexa <= loopToa; indexa++)
             {
                 rd = dtbWork.Rows[indexa];
-                intTENPO_O = Conversions.ToInteger(rd["TENPO"]);
-                if (intTENPO_O != intRank)
+                intTENPO = Conversions.ToInteger(rd["TENPO"]);
+                if (intTENPO != intTENPO_O)
                 {
-                    intD = 0;
+                    intRank = 0;
                 }
-                intD = intD + 1;
-                rd["RANK"] = intD;
-                intRank = intTENPO_O;
+                intRank = intRank + 1;
+                rd["RANK"] = intRank;
+                intTENPO_O = intTENPO;
             }
 
 			// gdtbMain is emptied and refilled from the ranked copy. Its primary key (TENPO, CD)
@@ -1254,16 +1254,16 @@ namespace H7615DK
                 }
                 else
                 {
-                    intTENPO_O = Conversions.ToInteger(rd["TENPO"]);
+                    intTENPO = Conversions.ToInteger(rd["TENPO"]);
                     
-                    Objkey[0] = intTENPO_O;
+                    Objkey[0] = intTENPO;
                     Objkey[1] = 999999999;
                     
                     RowM = ModH7615DK_Main.gdtbMain.Rows.Find(Objkey);
                     if (RowM == null)
                     {
                         RowM = ModH7615DK_Main.gdtbMain.NewRow();
-                        RowM["TENPO"] = intTENPO_O;
+                        RowM["TENPO"] = intTENPO;
                         RowM["CD"] = 999999999;
                         RowM["RANK"] = 99999;
                         RowM["NAME"] = "その他";
@@ -2192,7 +2192,7 @@ namespace H7615DK
 		/// </summary>
 		private bool fncCSV_Write_Head()
 		{
-			bool FncまCSV_Write_HeadRet = false;
+			bool fncCSV_Write_HeadRet = false;
 			
 			string CsvString;
 			
@@ -2201,11 +2201,11 @@ namespace H7615DK
 			{
 				if (fncCSV_Write_Title())
 				{
-					FncまCSV_Write_HeadRet = true;
+					fncCSV_Write_HeadRet = true;
 				}
 				else
 				{
-					FncまCSV_Write_HeadRet = false;
+					fncCSV_Write_HeadRet = false;
 				}
 			}
 			else
@@ -2217,9 +2217,9 @@ namespace H7615DK
 					Interaction.MsgBox(wCls.mstrMsg_1, MsgBoxStyle.OkOnly, null);
 				}
 				wCls = null;
-				return FncまCSV_Write_HeadRet;
+				return fncCSV_Write_HeadRet;
 			}
-			return FncまCSV_Write_HeadRet;
+			return fncCSV_Write_HeadRet;
 		}
 		
 		
@@ -2720,14 +2720,14 @@ namespace H7615DK
 			
 			DataRow RowM;
 			DataRow RowW;
-			int intRwCnt;
+			int intCD;
 
             object[] Objkey = new object[2];
 			object[] ObjkeyTotal = new object[2];
 			
 			string strName = "";
 			intChkTenpo = Conversions.ToInteger(dROW["GTENPO"]);
-			intRwCnt = FncCD_Get(dROW, ref strName);
+			intCD = FncCD_Get(dROW, ref strName);
 			if (intType == 2)
 			{
 				intDT = Conversions.ToInteger(dROW["GDATE"]);
@@ -2738,14 +2738,14 @@ namespace H7615DK
 			{
 				
 				Objkey[0] = intChkTenpo;
-				Objkey[1] = intRwCnt;
+				Objkey[1] = intCD;
 
 				RowM = ModH7615DK_Main.gdtbMain.Rows.Find(Objkey);
 				if (RowM == null)
 				{
 					RowM = ModH7615DK_Main.gdtbMain.NewRow();
 					RowM["TENPO"] = intChkTenpo;
-					RowM["CD"] = intRwCnt;
+					RowM["CD"] = intCD;
 					RowM["NAME"] = strName;
 					
 					subMain_Update_main(intType, intPos, ref RowM, dROW);
@@ -2780,14 +2780,14 @@ namespace H7615DK
 			{
 				
 				Objkey[0] = 99998;
-				Objkey[1] = intRwCnt;
+				Objkey[1] = intCD;
 				
 				RowM = ModH7615DK_Main.gdtbMain.Rows.Find(Objkey);
 				if (RowM == null)
 				{
 					RowM = ModH7615DK_Main.gdtbMain.NewRow();
 					RowM["TENPO"] = 99998;
-					RowM["CD"] = intRwCnt;
+					RowM["CD"] = intCD;
 					RowM["NAME"] = strName;
 					subMain_Update_main(intType, intPos, ref RowM, dROW);
 					ModH7615DK_Main.gdtbMain.Rows.Add(RowM);
@@ -2820,14 +2820,14 @@ namespace H7615DK
 			{
 				
 				Objkey[0] = 99999;
-				Objkey[1] = intRwCnt;
+				Objkey[1] = intCD;
 				
 				RowM = ModH7615DK_Main.gdtbMain.Rows.Find(Objkey);
 				if (RowM == null)
 				{
 					RowM = ModH7615DK_Main.gdtbMain.NewRow();
 					RowM["TENPO"] = 99999;
-					RowM["CD"] = intRwCnt;
+					RowM["CD"] = intCD;
 					RowM["NAME"] = strName;
 					subMain_Update_main(intType, intPos, ref RowM, dROW);
 					ModH7615DK_Main.gdtbMain.Rows.Add(RowM);
