@@ -362,7 +362,6 @@ namespace H7615DK
             System.Data.DataTable dtbTitle = new System.Data.DataTable();
             int intmax = 0;
 			System.Data.DataView dv;
-			object objDB;
 			System.Data.DataTable dtbTmp;
             
 			// Criteria are ordered by their vertical position on the print range form, so they
@@ -380,9 +379,8 @@ namespace H7615DK
             // equals print order.
             dtbTmp = dtbTitle.Clone();
             dv.Sort = strSort;
-            foreach (System.Data.DataRowView objDB_item in dv) {
-				objDB = objDB_item;
-				dtbTmp.ImportRow(((System.Data.DataRowView) objDB).Row);
+            foreach (System.Data.DataRowView objDB in dv) {
+				dtbTmp.ImportRow(objDB.Row);
 			}
 			// The unsorted table is emptied before being replaced by the sorted copy.
 			dtbTitle.Clear();

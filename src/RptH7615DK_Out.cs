@@ -370,15 +370,14 @@ namespace H7615DK
 		private string strTD_Kin;
 
 		/// <summary>
-		/// Convert.ToDecimal(0) yields 0m, so the field starts at zero. It stays zero until code in
-		/// another part of the class assigns it.
+		/// The field starts at zero. It stays zero until code in another part of the class assigns it.
 		/// </summary>
-		private decimal decURkei = System.Convert.ToDecimal(0);
+		private decimal decURkei = 0m;
 
 		/// <summary>
 		/// This field also starts at 0m. As a field, it keeps its value across sections for as long
 		/// as the report instance is alive.
 		/// </summary>
-		private decimal decSori = System.Convert.ToDecimal(0);
+		private decimal decSori = 0m;
 	}
 }

@@ -1183,8 +1183,7 @@ namespace H7615DK
 		/// </summary>
 		private bool FncData_Maker_syori()
 		{
-			bool functionReturnValue = false;
-			functionReturnValue = true;
+			bool functionReturnValue = true;
 			DataTable dtbWork;
 			int intI, intRank, intTENPO, intTENPO_O;
 			
@@ -1221,14 +1220,11 @@ namespace H7615DK
                 dtbWork.ImportRow(rdv.Row);
             }
             
-            int indexa;        
-            int loopToa;
-            loopToa = dtbWork.Rows.Count - 1;
             // The rank count restarts at 1 whenever the store changes. Because intTENPO_O starts at
             // 0, the first store also restarts from 1.
-            for (indexa = 0; indexa <= loopToa; indexa++)
+            for (intI = 0; intI <= dtbWork.Rows.Count - 1; intI++)
             {
-                rd = dtbWork.Rows[indexa];
+                rd = dtbWork.Rows[intI];
                 intTENPO = Conversions.ToInteger(rd["TENPO"]);
                 if (intTENPO != intTENPO_O)
                 {
@@ -1242,12 +1238,9 @@ namespace H7615DK
 			// gdtbMain is emptied and refilled from the ranked copy. Its primary key (TENPO, CD)
 			// lets the "その他" row be found and accumulated.
 			ModH7615DK_Main.gdtbMain.Clear();
-			int indexb;
-            int loopTob;
-            loopTob = dtbWork.Rows.Count - 1;
-            for (indexb = 0; indexb <= loopTob; indexb++)
+            for (intI = 0; intI <= dtbWork.Rows.Count - 1; intI++)
             {
-                rd = dtbWork.Rows[indexb];
+                rd = dtbWork.Rows[intI];
                 if (ModH7615DK_Main.gintRank == 0 || Conversions.ToInteger(rd["RANK"]) <= ModH7615DK_Main.gintRank)
                 {
                     ModH7615DK_Main.gdtbMain.ImportRow(rd);
@@ -1384,14 +1377,12 @@ namespace H7615DK
 		/// </summary>
 		public void gFrmプリント範囲_TxtIn(int e)
 		{
-            int wwww = e;
         }
 		
 		public void gFrmプリント範囲_TxtChg(int e)
 		{
 			Frmプリント範囲.mFrmプリント範囲 wFrm = ModH7615DK_Main.gFrmプリント範囲;
 			
-            int wwww = e;
             
             wFrm = null;
 		}
@@ -2234,21 +2225,19 @@ namespace H7615DK
 			
 			string CsvString;
 			string str月開始;
-			string str週開始;
 			int intM;
 			
 			ModH7615DK_Main.帳票ヘッダー項目[] udtHeader = ModH7615DK_Main.gudt帳票ヘッダー項目Data;
 			int intI = 2;
 			
-			str週開始 = udtHeader[2].mstrHeaderNm2 + "_";
 			str月開始 = udtHeader[2].mstrHeaderNm1 + "_";
 			
 			CsvString = "";
 			
 			CsvString = CsvString + Strings.Replace(ModH7615DK_Main.gFrmプリント範囲.gudt項目Data[3].mstrName, "*", " ", 1, - 1, Microsoft.VisualBasic.CompareMethod.Binary) + ",";
-			CsvString = CsvString + ((TextBox) ModH7615DK_Main.gFrmプリント範囲.txt日付From).Text + ",";
+			CsvString = CsvString + ModH7615DK_Main.gFrmプリント範囲.txt日付From.Text + ",";
 			CsvString = CsvString + "から" + ",";
-			CsvString = CsvString + ((TextBox) ModH7615DK_Main.gFrmプリント範囲.txt日付To).Text + ",";
+			CsvString = CsvString + ModH7615DK_Main.gFrmプリント範囲.txt日付To.Text + ",";
 			CsvString = CsvString + "" + ",";
 			
 			
@@ -2405,8 +2394,7 @@ namespace H7615DK
 			Frmプリント範囲.mFrmプリント範囲.チェックボックス項目[] udtRadio;
 			int intC0 = 0;
 			{
-				int loopTo_i = ModH7615DK_Main.gdtbMain.Rows.Count - 1;
-				for (intC0 = 0; intC0 <= loopTo_i; intC0++)
+				for (intC0 = 0; intC0 <= ModH7615DK_Main.gdtbMain.Rows.Count - 1; intC0++)
 				{
 					RowMain = ModH7615DK_Main.gdtbMain.Rows[intC0];
 					
@@ -2695,8 +2683,7 @@ namespace H7615DK
 			Frm集計明細.mFrm集計明細 wFrm = ModH7615DK_Main.gFrm集計明細;
 			intRCnt = wFrm.gudtOutTable_1.Rows.Count;
 			
-			int loopTo_i = intRCnt - 1;
-			for (intI = 0; intI <= loopTo_i; intI++)
+			for (intI = 0; intI <= intRCnt - 1; intI++)
 			{
 				subData_Syori_Main(intType, wFrm.gudtOutTable_1.Rows[intI]);
 			}
@@ -3037,8 +3024,7 @@ namespace H7615DK
 			
 			intMax = wFrm.gFrm店舗選択.mintTenpo_Max;
 			
-			int loopTo_first = intMax - 1;
-			for (intI = 0; intI <= loopTo_first; intI++)
+			for (intI = 0; intI <= intMax - 1; intI++)
 			{
 				if (wFrm.gFrm店舗選択.mudtTENPO_SET[intI].intCd == intTenpo)
 				{
@@ -3086,8 +3072,7 @@ namespace H7615DK
 			{
 				case 1:
 					
-					int loopTo = ModH7615DK_Main.gintDate_Last;
-					for (intI = 1; intI <= loopTo; intI++)
+					for (intI = 1; intI <= ModH7615DK_Main.gintDate_Last; intI++)
 					{
 						
 						strField_ZKosu = "ZKOSU_" + Strings.Format(intI, "00");
@@ -3124,8 +3109,7 @@ namespace H7615DK
 					switch (ModH7615DK_Main.gintRbn3_Type)
 					{
 						case 1:
-							int loopTo1 = ModH7615DK_Main.gintDate_Last;
-							for (intI = intPos; intI <= loopTo1; intI++)
+							for (intI = intPos; intI <= ModH7615DK_Main.gintDate_Last; intI++)
 							{
 								
 								strField_ZKosu = "ZKOSU_" + Strings.Format(intI, "00");
@@ -3196,15 +3180,15 @@ namespace H7615DK
 			ModH7615DK_Main.gdtbTotal.Clear();
 			mdecRec_Cnt = 0;
 			
-			ModH7615DK_Main.gintDateS = Conversions.ToInteger(Strings.Replace(((TextBox) wFrm.txt日付From).Text, "/", "", 1, - 1, Microsoft.VisualBasic.CompareMethod.Binary));
-			ModH7615DK_Main.gintDateE = Conversions.ToInteger(Strings.Replace(((TextBox) wFrm.txt日付To).Text, "/", "", 1, - 1, Microsoft.VisualBasic.CompareMethod.Binary));
+			ModH7615DK_Main.gintDateS = Conversions.ToInteger(Strings.Replace(wFrm.txt日付From.Text, "/", "", 1, - 1, Microsoft.VisualBasic.CompareMethod.Binary));
+			ModH7615DK_Main.gintDateE = Conversions.ToInteger(Strings.Replace(wFrm.txt日付To.Text, "/", "", 1, - 1, Microsoft.VisualBasic.CompareMethod.Binary));
 			
 			
 			ModH7615DK_Main.gblnItemTenpo = wFrm.chk1_1.Checked;
 			ModH7615DK_Main.gblnSiteiTenpo = wFrm.chk1_2.Checked;
 			ModH7615DK_Main.gblnAllTenpo = wFrm.chk1_3.Checked;
 			
-			ModH7615DK_Main.gintRank = Conversions.ToInteger(((TextBox) wFrm.txtレポートFrom).Text);
+			ModH7615DK_Main.gintRank = Conversions.ToInteger(wFrm.txtレポートFrom.Text);
 			
 			if (blnRet)
 			{
@@ -3369,19 +3353,18 @@ namespace H7615DK
 			
 			Frmプリント範囲.mFrmプリント範囲 wFrm = ModH7615DK_Main.gFrmプリント範囲;
 			
-			intFr = Conversions.ToInteger(((TextBox) wFrm.txt部門From).Text);
-			intTo = Conversions.ToInteger(((TextBox) wFrm.txt部門To).Text);
+			intFr = Conversions.ToInteger(wFrm.txt部門From.Text);
+			intTo = Conversions.ToInteger(wFrm.txt部門To.Text);
 			
-			intWork1 = Conversions.ToInteger(((TextBox) wFrm.txt仕入先From).Text);
-			intWork2 = Conversions.ToInteger(((TextBox) wFrm.txt仕入先To).Text);
+			intWork1 = Conversions.ToInteger(wFrm.txt仕入先From.Text);
+			intWork2 = Conversions.ToInteger(wFrm.txt仕入先To.Text);
 			
 			intMax = wFrm.gdtbBumon.Rows.Count;
 			
 			wFrm.gFrm部門選択.mudtBUMON_SET = new Frm部門選択.mFrm部門選択.B_Data[intMax + 1];
 			wFrm.gFrm部門選択.mintBumon_Max = intMax;
 
-            int loopTo = intMax - 1;
-            for (intI = 0; intI <= loopTo; intI++)
+            for (intI = 0; intI <= intMax - 1; intI++)
             {
                 rd = wFrm.gdtbBumon.Rows[intI];
                 intCd = Conversions.ToInteger(rd["CD"]);
@@ -3419,9 +3402,9 @@ namespace H7615DK
 			int intMM = 0;
 			System.DateTime dtmYMD;
 			
-			System.DateTime dtmF = Conversions.ToDate(((TextBox) ModH7615DK_Main.gFrmプリント範囲.txt日付From).Text);
+			System.DateTime dtmF = Conversions.ToDate(ModH7615DK_Main.gFrmプリント範囲.txt日付From.Text);
 			
-			System.DateTime dtmT = Conversions.ToDate(((TextBox) ModH7615DK_Main.gFrmプリント範囲.txt日付To).Text);
+			System.DateTime dtmT = Conversions.ToDate(ModH7615DK_Main.gFrmプリント範囲.txt日付To.Text);
 			
 			
 			int intI;
@@ -3510,16 +3493,16 @@ namespace H7615DK
                 // fixes the filter to that one store.
                 if (ModH7615DK_Main.gintIni処理店舗 == 99999)
                 {
-                    if ((Conversions.ToLong(((TextBox)ModH7615DK_Main.gFrmプリント範囲.txt店舗From).Text) == 0
-                            & Conversions.ToLong(((TextBox)ModH7615DK_Main.gFrmプリント範囲.txt店舗To).Text) >= 99999))
+                    if ((Conversions.ToLong(ModH7615DK_Main.gFrmプリント範囲.txt店舗From.Text) == 0
+                            & Conversions.ToLong(ModH7615DK_Main.gFrmプリント範囲.txt店舗To.Text) >= 99999))
                     {
                         wFrm.gPara基本[3].blnWhereFlag = false;
                     }
                     else
                     {
                         wFrm.gPara基本[3].blnWhereFlag = true;
-                        wFrm.gPara基本[3].lngFrom = Conversions.ToLong(((TextBox)ModH7615DK_Main.gFrmプリント範囲.txt店舗From).Text);
-                        wFrm.gPara基本[3].lngTo = Conversions.ToLong(((TextBox)ModH7615DK_Main.gFrmプリント範囲.txt店舗To).Text);
+                        wFrm.gPara基本[3].lngFrom = Conversions.ToLong(ModH7615DK_Main.gFrmプリント範囲.txt店舗From.Text);
+                        wFrm.gPara基本[3].lngTo = Conversions.ToLong(ModH7615DK_Main.gFrmプリント範囲.txt店舗To.Text);
                     }
                 }
                 else
@@ -3537,15 +3520,15 @@ namespace H7615DK
             }
             else if (ModH7615DK_Main.gudt項目Data[6].mintFlag == 1)
             {
-                if ((Conversions.ToLong(((TextBox)ModH7615DK_Main.gFrmプリント範囲.txt部門From).Text) == 0
-                        & Conversions.ToLong(((TextBox)ModH7615DK_Main.gFrmプリント範囲.txt部門To).Text) >= 9999))
+                if ((Conversions.ToLong(ModH7615DK_Main.gFrmプリント範囲.txt部門From.Text) == 0
+                        & Conversions.ToLong(ModH7615DK_Main.gFrmプリント範囲.txt部門To.Text) >= 9999))
                 {
                 }
                 else
                 {
                     wFrm.gPara基本[6].blnWhereFlag = true;
-                    wFrm.gPara基本[6].lngFrom = Conversions.ToLong(((TextBox)ModH7615DK_Main.gFrmプリント範囲.txt部門From).Text);
-                    wFrm.gPara基本[6].lngTo = Conversions.ToLong(((TextBox)ModH7615DK_Main.gFrmプリント範囲.txt部門To).Text);
+                    wFrm.gPara基本[6].lngFrom = Conversions.ToLong(ModH7615DK_Main.gFrmプリント範囲.txt部門From.Text);
+                    wFrm.gPara基本[6].lngTo = Conversions.ToLong(ModH7615DK_Main.gFrmプリント範囲.txt部門To.Text);
                 }
             }
 
@@ -3555,15 +3538,15 @@ namespace H7615DK
             }
             else if (ModH7615DK_Main.gudt項目Data[8].mintFlag == 1)
             {
-                if ((Conversions.ToLong(((TextBox)ModH7615DK_Main.gFrmプリント範囲.txtメーカーFrom).Text) == 0
-                        & Conversions.ToLong(((TextBox)ModH7615DK_Main.gFrmプリント範囲.txtメーカーTo).Text) >= 999999999))
+                if ((Conversions.ToLong(ModH7615DK_Main.gFrmプリント範囲.txtメーカーFrom.Text) == 0
+                        & Conversions.ToLong(ModH7615DK_Main.gFrmプリント範囲.txtメーカーTo.Text) >= 999999999))
                 {
                 }
                 else
                 {
                     wFrm.gPara基本[8].blnWhereFlag = true;
-                    wFrm.gPara基本[8].lngFrom = Conversions.ToLong(((TextBox)ModH7615DK_Main.gFrmプリント範囲.txtメーカーFrom).Text);
-                    wFrm.gPara基本[8].lngTo = Conversions.ToLong(((TextBox)ModH7615DK_Main.gFrmプリント範囲.txtメーカーTo).Text);
+                    wFrm.gPara基本[8].lngFrom = Conversions.ToLong(ModH7615DK_Main.gFrmプリント範囲.txtメーカーFrom.Text);
+                    wFrm.gPara基本[8].lngTo = Conversions.ToLong(ModH7615DK_Main.gFrmプリント範囲.txtメーカーTo.Text);
                 }
             }
 
@@ -3576,8 +3559,8 @@ namespace H7615DK
                 }
                 else
                 {
-                    if (((Conversions.ToLong(((TextBox)ModH7615DK_Main.gFrmプリント範囲.txt季節From).Text) == 0)
-                                & (Conversions.ToLong(((TextBox)ModH7615DK_Main.gFrmプリント範囲.txt季節To).Text) >= 999)))
+                    if (((Conversions.ToLong(ModH7615DK_Main.gFrmプリント範囲.txt季節From.Text) == 0)
+                                & (Conversions.ToLong(ModH7615DK_Main.gFrmプリント範囲.txt季節To.Text) >= 999)))
                     {
                     }
                     else
@@ -3587,13 +3570,13 @@ namespace H7615DK
                         // covers a single season.
                         if (ModH7615DK_Main.gudt項目Data[19].mintToTxtFlag == 1)
                         {
-                            wFrm.gPara基本[29].lngFrom = Conversions.ToLong(((TextBox)ModH7615DK_Main.gFrmプリント範囲.txt季節From).Text);
-                            wFrm.gPara基本[29].lngTo = Conversions.ToLong(((TextBox)ModH7615DK_Main.gFrmプリント範囲.txt季節To).Text);
+                            wFrm.gPara基本[29].lngFrom = Conversions.ToLong(ModH7615DK_Main.gFrmプリント範囲.txt季節From.Text);
+                            wFrm.gPara基本[29].lngTo = Conversions.ToLong(ModH7615DK_Main.gFrmプリント範囲.txt季節To.Text);
                         }
                         else
                         {
-                            wFrm.gPara基本[29].lngFrom = Conversions.ToLong(((TextBox)ModH7615DK_Main.gFrmプリント範囲.txt季節From).Text);
-                            wFrm.gPara基本[29].lngTo = Conversions.ToLong(((TextBox)ModH7615DK_Main.gFrmプリント範囲.txt季節From).Text);
+                            wFrm.gPara基本[29].lngFrom = Conversions.ToLong(ModH7615DK_Main.gFrmプリント範囲.txt季節From.Text);
+                            wFrm.gPara基本[29].lngTo = Conversions.ToLong(ModH7615DK_Main.gFrmプリント範囲.txt季節From.Text);
                         }
                         
                     }
@@ -3627,8 +3610,7 @@ namespace H7615DK
             wFrm.mblnTenpoFree = true;
             intMax = ModH7615DK_Main.gFrmプリント範囲.gFrm店舗選択.mintTenpo_Max;
 			
-			int loopTo = intMax - 1;
-			for (intI = 0; intI <= loopTo; intI++)
+			for (intI = 0; intI <= intMax - 1; intI++)
 			{
 				if (ModH7615DK_Main.gFrmプリント範囲.gFrm店舗選択.mudtTENPO_SET[intI].blnTSEL)
 				{
@@ -3660,8 +3642,7 @@ namespace H7615DK
             wFrm.mblnBumonFree = true;
             intMax = ModH7615DK_Main.gFrmプリント範囲.gFrm部門選択.mintBumon_Max;
 			
-			int loopTo = intMax - 1;
-			for (intI = 0; intI <= loopTo; intI++)
+			for (intI = 0; intI <= intMax - 1; intI++)
 			{
 				if (ModH7615DK_Main.gFrmプリント範囲.gFrm部門選択.mudtBUMON_SET[intI].blnBSEL)
 				{
@@ -3691,8 +3672,7 @@ namespace H7615DK
             wFrm.mblnSiireFree = true;
             intMax = ModH7615DK_Main.gFrmプリント範囲.gFrm仕入選択.mintSiire_Max;
 			
-			int loopTo = intMax - 1;
-			for (intI = 0; intI <= loopTo; intI++)
+			for (intI = 0; intI <= intMax - 1; intI++)
 			{
 				if (ModH7615DK_Main.gFrmプリント範囲.gFrm仕入選択.mudtSiire_SET[intI].blnSEL)
 				{
@@ -3725,8 +3705,7 @@ namespace H7615DK
             wFrm.mblnMakerFree = true;
             intMax = ModH7615DK_Main.gFrmプリント範囲.gFrmメーカー選択.mintmaker_Max;
 			
-			int loopTo = intMax - 1;
-			for (intI = 0; intI <= loopTo; intI++)
+			for (intI = 0; intI <= intMax - 1; intI++)
 			{
 				if (ModH7615DK_Main.gFrmプリント範囲.gFrmメーカー選択.mudtmaker_SET[intI].blnSEL)
 				{
@@ -3757,8 +3736,7 @@ namespace H7615DK
             wFrm.mblnKisetuFree = true;
             intMax = ModH7615DK_Main.gFrmプリント範囲.gFrm季節選択.mintKisetu_Max;
 
-            int loopTo = intMax - 1;
-            for (intI = 0; intI <= loopTo; intI++)
+            for (intI = 0; intI <= intMax - 1; intI++)
             {
                 if (ModH7615DK_Main.gFrmプリント範囲.gFrm季節選択.mudtKISETU_SET[intI].blnSEL)
                 {
@@ -3789,8 +3767,7 @@ namespace H7615DK
 			wFrm.mblnTantoFree = true;
 			intMax = ModH7615DK_Main.gFrmプリント範囲.gFrm担当選択.mintTanto_Max;
 			
-			int loopTo = intMax - 1;
-			for (intI = 0; intI <= loopTo; intI++)
+			for (intI = 0; intI <= intMax - 1; intI++)
 			{
 				if (ModH7615DK_Main.gFrmプリント範囲.gFrm担当選択.mudtTanto_SET[intI].blnSEL)
 				{
